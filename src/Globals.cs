@@ -61,8 +61,8 @@ namespace LearnHmong
         /// </summary>
         public static string[] tenNum = new String[] { "", "10", "20", "30", "40", "50", "60", "70", "80", "90" };
         public static string[] tenName = new String[] { "", "kaum", "nees nkaum", "peb caug", "plaub caug", "tsib caug", "rau caum", "xya caum", "yim caum", "cuaj caum" };
-        public static string[] hundredNum = new String[] { "", "10", "20", "30", "40", "50", "60", "70", "80", "90" };
-        public static string[] hundredName = new String[] { "", "kaum", "nees nkaum", "peb caug", "plaub caug", "tsib caug", "rau caum", "xya caum", "yim caum", "cuaj caum" };
+        public static string[] hundredNum = new String[] { "", "100", "200", "300", "400", "500", "600", "700", "800", "900" };
+        public static string[] hundredName = new String[] { "", "ib puas", "ob puas", "peb puas", "plaub puas", "tsib puas", "rau pua", "xya pua", "yim pua", "cuaj pua" };
 
         /// <summary>
         /// singleCons has no b, g or j, so its indexes do not line up with singleLetter or

@@ -15,9 +15,11 @@ namespace LearnHmong
             {
                 Assert.Equal(d.ToString(), Globals.oneNum[d]);
                 Assert.Equal((10 * d).ToString(), Globals.tenNum[d]);
+                Assert.Equal((100 * d).ToString(), Globals.hundredNum[d]);
             }
             Assert.Equal("peb", Globals.oneName[Array.IndexOf(Globals.oneNum, "3")]);
             Assert.Equal("nees nkaum", Globals.tenName[Array.IndexOf(Globals.tenNum, "20")]);
+            Assert.Equal("ob puas", Globals.hundredName[Array.IndexOf(Globals.hundredNum, "200")]);
         }
 
         [Fact]
