@@ -38,7 +38,7 @@ namespace LearnHmong
 
         public static int nUsed = 0;
         public static int nusedEnglishDictionary = 0;
-        public static int nusedHmongDiectionary = 0;
+        public static int nusedHmongDictionary = 0;
 
         public static int everyNum = 10;
         public static string PWD = "ytTJIGukUTUlGldDzn96utbWM9YPa2U=";
